@@ -3,8 +3,6 @@ using UnityEngine;
 
 GameObject gameObject = new();
 gameObject.AddComponent<BreatheAnim>();
-for (int frame = 0; frame < 61; frame++)
-	gameObject.SendMessage("Update");
 TweenScale ts = gameObject.GetComponent<TweenScale>();
 Console.WriteLine($"{ts.from} to {ts.to}, {ts.duration}s, {ts.style}");
 

@@ -59,6 +59,7 @@ public class BreatheAnim : MonoBehaviour
 		
 		if(ts.enabled == false)
 		{
+			gameObject.transform.localScale = (ts.from+ts.to)/2;
 			InitTweener();
 		}
 	}

@@ -8,21 +8,21 @@ public class Tests
 	public void BreathesAroundTheScaleAndRestartsADisabledTween()
 	{
 		GameObject gameObject = new();
-		gameObject.transform.localScale = new Vector3(2);
 		gameObject.AddComponent<BreatheAnim>();
 		TweenScale ts = gameObject.GetComponent<TweenScale>();
-		Assert.Equal((new Vector3(1.86f), new Vector3(2.14f), 1.1f, UITweener.Style.PingPong), (ts.from, ts.to, ts.duration, ts.style));
+		Assert.Equal((new Vector3(0.93f), new Vector3(1.07f), 1.1f, UITweener.Style.PingPong), (ts.from, ts.to, ts.duration, ts.style));
 
 		ts.enabled = false;
+		gameObject.transform.localScale = new Vector3(1.05f);
 		for (int frame = 1; frame < 61; frame++)
 			gameObject.SendMessage("Update");
 		Assert.False(ts.enabled);
 		gameObject.SendMessage("Update");
-		Assert.True(ts.enabled);
+		Assert.Equal((true, new Vector3(0.93f)), (ts.enabled, ts.from));
 
-		gameObject.transform.localScale = Vector3.One;
+		gameObject.transform.localScale = new Vector3(2);
 		gameObject.SendMessage("refresh");
-		Assert.Equal(new Vector3(0.93f), ts.from);
+		Assert.Equal(new Vector3(1.86f), ts.from);
 	}
 
 	[Fact]
