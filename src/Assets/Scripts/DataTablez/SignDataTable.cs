@@ -38,7 +38,7 @@ namespace Assets.Scripts.DataTablez
 			}
 
 			TextAsset xml = Resources.Load("Parameter/SignIn", typeof(TextAsset)) as TextAsset;
-			info_ = Xml.DeserializeObject<SignInTab>(xml.text) as SignInTab;      
+			info_ = Xml.DeserializeObject<SignInTab>(xml.text);      
 			// Set last, so if anything above throws, the flag stays false and the next load() call
 			// tries again.
 			bLoaded_ = true;		

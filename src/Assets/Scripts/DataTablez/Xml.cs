@@ -3,6 +3,6 @@ using System.Xml.Serialization;
 namespace Assets.Scripts.DataTablez
 {
 	public class Xml {
-		public static object DeserializeObject<T>(string text) => new XmlSerializer(typeof(T)).Deserialize(new StringReader(text));
+		public static T DeserializeObject<T>(string text) => (T)new XmlSerializer(typeof(T)).Deserialize(new StringReader(text));
 	}
 }
