@@ -4,7 +4,7 @@ public class BreatheAnim : MonoBehaviour
 {
 	TweenScale ts;
 
-	int	i;
+	int	frames;
 
 	public float breatheTime = 1.1f;
 	public float scaleDelta = 0.07f;
@@ -44,13 +44,13 @@ public class BreatheAnim : MonoBehaviour
 
 	void Update()
 	{
-		i ++;
+		frames ++;
 		
 		// Checks once every 61 frames and rebuilds the tween if it was disabled, so the pulse
 		// resumes.
-		if (i > 60)
+		if (frames > 60)
 		{
-			i = 0;
+			frames = 0;
 		}
 		else
 		{
